@@ -15,13 +15,12 @@ namespace CSGO_Mobile_TCP_Server.Tests
     {
         private setupForm form;
 
-        private setupForm Start()
+        private void Start()
         {
             Globals.Load();
             form = new setupForm();
             form.Show();
             Application.DoEvents();
-            return form;
         }
 
         private T Find<T>(string name) where T : Control
@@ -78,7 +77,6 @@ namespace CSGO_Mobile_TCP_Server.Tests
             TextBox bindBox = Find<TextBox>("csgoBindBox");
             TextBox keyBox = Find<TextBox>("AHKKeyTxtBox");
 
-            bindBox.Focus();
             bindBox.Text = "  F6 ";
             MoveFocus(bindBox, keyBox);
             keyBox.Text = " {F6}  ";
