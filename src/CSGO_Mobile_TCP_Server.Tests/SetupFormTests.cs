@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CSGO_Mobile_TCP_Server.Properties;
@@ -139,6 +141,47 @@ namespace CSGO_Mobile_TCP_Server.Tests
             Assert.True(Settings.Default.csgoSetup);
             manualSetupForm manualForm = Application.OpenForms.OfType<manualSetupForm>().Single();
             Assert.Equal("bind \"F5\" \"exec csgo_mobile;\"", manualForm.Controls.Find("bindTxtBox", true).Single().Text);
+        }
+
+        /// <summary>
+        /// A temporary copy of stubs/csgo, made by cp -rp so that csgo.exe keeps its run bit.
+        /// </summary>
+        private static string CopyCsgoStandIn()
+        {
+            DirectoryInfo dir = new DirectoryInfo(System.AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs", "csgo")))
+                dir = dir.Parent;
+            string copy = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Process.Start("cp", "-rp \"" + Path.Combine(dir.FullName, "stubs", "csgo") + "\" \"" + copy + "\"").WaitForExit();
+            Assert.True(File.Exists(Path.Combine(copy, "csgo.exe")));
+            return copy;
+        }
+
+        [Fact]
+        public void AutomaticSetupWritesTheCfgStartsTheGameAndMarksSetupDone()
+        {
+            string csgoDir = CopyCsgoStandIn();
+            Settings.Default.csgoSetup = false;
+            Settings.Default.Save();
+            Start();
+            Globals.csgoDir = csgoDir;
+            Click("advancedBtn");
+            TextBox bindBox = Find<TextBox>("csgoBindBox");
+            bindBox.Text = "F5";
+            MoveFocus(bindBox, Find<TextBox>("AHKKeyTxtBox"));
+
+            Click("csgoLuanchBtn");
+
+            Assert.Equal("bind \"F5\" \"exec csgo_mobile;\"; echo \"CS:GO Mobile Setup\"; host_writeconfig; quit;",
+                File.ReadAllText(Path.Combine(csgoDir, "csgo", "cfg", "csgo_mobile_setup.cfg")));
+            string launched = Path.Combine(csgoDir, "launched.txt");
+            Stopwatch wait = Stopwatch.StartNew();
+            while (!File.Exists(launched) && wait.ElapsedMilliseconds < 10000)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal("-window -novid +exec csgo_mobile_setup", File.ReadAllText(launched).Trim());
+            Assert.True(Globals.csgoSetup);
+            Settings.Default.Reload();
+            Assert.True(Settings.Default.csgoSetup);
         }
 
         [Fact]
