@@ -170,7 +170,7 @@ namespace CSGO_Mobile_TCP_Server.Tests
             bindBox.Text = "F5";
             MoveFocus(bindBox, Find<TextBox>("AHKKeyTxtBox"));
 
-            Click("csgoLuanchBtn");
+            Click("csgoLaunchBtn");
 
             Assert.Equal("bind \"F5\" \"exec csgo_mobile;\"; echo \"CS:GO Mobile Setup\"; host_writeconfig; quit;",
                 File.ReadAllText(Path.Combine(csgoDir, "csgo", "cfg", "csgo_mobile_setup.cfg")));

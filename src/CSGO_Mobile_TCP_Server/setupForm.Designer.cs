@@ -30,7 +30,7 @@ namespace CSGO_Mobile_TCP_Server
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(setupForm));
             this.finishBtn = new System.Windows.Forms.Button();
-            this.csgoLuanchBtn = new System.Windows.Forms.Button();
+            this.csgoLaunchBtn = new System.Windows.Forms.Button();
             this.ahkLinkLabel = new System.Windows.Forms.LinkLabel();
             this.AHKKeyTxtBox = new System.Windows.Forms.TextBox();
             this.csgoBindLbl = new System.Windows.Forms.LinkLabel();
@@ -56,17 +56,17 @@ namespace CSGO_Mobile_TCP_Server
             this.finishBtn.UseVisualStyleBackColor = true;
             this.finishBtn.Click += new System.EventHandler(this.finishBtn_Click);
             // 
-            // csgoLuanchBtn
+            // csgoLaunchBtn
             // 
-            this.csgoLuanchBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.csgoLuanchBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.csgoLuanchBtn.Location = new System.Drawing.Point(12, 12);
-            this.csgoLuanchBtn.Name = "csgoLuanchBtn";
-            this.csgoLuanchBtn.Size = new System.Drawing.Size(209, 48);
-            this.csgoLuanchBtn.TabIndex = 0;
-            this.csgoLuanchBtn.Text = "Automatic CS:GO Setup";
-            this.csgoLuanchBtn.UseVisualStyleBackColor = true;
-            this.csgoLuanchBtn.Click += new System.EventHandler(this.csgoLuanchBtn_Click);
+            this.csgoLaunchBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.csgoLaunchBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.csgoLaunchBtn.Location = new System.Drawing.Point(12, 12);
+            this.csgoLaunchBtn.Name = "csgoLaunchBtn";
+            this.csgoLaunchBtn.Size = new System.Drawing.Size(209, 48);
+            this.csgoLaunchBtn.TabIndex = 0;
+            this.csgoLaunchBtn.Text = "Automatic CS:GO Setup";
+            this.csgoLaunchBtn.UseVisualStyleBackColor = true;
+            this.csgoLaunchBtn.Click += new System.EventHandler(this.csgoLaunchBtn_Click);
             // 
             // ahkLinkLabel
             // 
@@ -182,7 +182,7 @@ namespace CSGO_Mobile_TCP_Server
             this.Controls.Add(this.advancedBtn);
             this.Controls.Add(this.advancedPnl);
             this.Controls.Add(this.manualLbl);
-            this.Controls.Add(this.csgoLuanchBtn);
+            this.Controls.Add(this.csgoLaunchBtn);
             this.Controls.Add(this.finishBtn);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -200,7 +200,7 @@ namespace CSGO_Mobile_TCP_Server
 
         #endregion
         private System.Windows.Forms.Button finishBtn;
-        private System.Windows.Forms.Button csgoLuanchBtn;
+        private System.Windows.Forms.Button csgoLaunchBtn;
         private System.Windows.Forms.LinkLabel ahkLinkLabel;
         private System.Windows.Forms.TextBox AHKKeyTxtBox;
         private System.Windows.Forms.LinkLabel csgoBindLbl;

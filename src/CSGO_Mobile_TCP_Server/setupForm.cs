@@ -18,7 +18,7 @@ namespace CSGO_Mobile_TCP_Server
         /// to exec csgo_mobile, then host_writeconfig stores the bind before quit closes the game,
         /// so the order of these commands matters.
         /// </summary>
-        private void csgoLuanchBtn_Click(object sender, EventArgs e)
+        private void csgoLaunchBtn_Click(object sender, EventArgs e)
         { 
             try
             {
