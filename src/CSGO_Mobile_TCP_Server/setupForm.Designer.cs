@@ -40,7 +40,7 @@ namespace CSGO_Mobile_TCP_Server
             this.manualLbl = new System.Windows.Forms.LinkLabel();
             this.advancedPnl = new System.Windows.Forms.Panel();
             this.advancedBtn = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.csgoLaunchInfoLbl = new System.Windows.Forms.Label();
             this.advancedPnl.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -162,15 +162,15 @@ namespace CSGO_Mobile_TCP_Server
             this.advancedBtn.UseVisualStyleBackColor = true;
             this.advancedBtn.Click += new System.EventHandler(this.advancedBtn_Click);
             // 
-            // label1
+            // csgoLaunchInfoLbl
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.csgoLaunchInfoLbl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.Location = new System.Drawing.Point(14, 75);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(360, 38);
-            this.label1.TabIndex = 12;
-            this.label1.Text = "Clicking the above button will launch CS:GO breifly and run the first time setup " +
+            this.csgoLaunchInfoLbl.Location = new System.Drawing.Point(14, 75);
+            this.csgoLaunchInfoLbl.Name = "csgoLaunchInfoLbl";
+            this.csgoLaunchInfoLbl.Size = new System.Drawing.Size(360, 38);
+            this.csgoLaunchInfoLbl.TabIndex = 12;
+            this.csgoLaunchInfoLbl.Text = "Clicking the above button will launch CS:GO breifly and run the first time setup " +
     "for this program.";
             // 
             // setupForm
@@ -178,7 +178,7 @@ namespace CSGO_Mobile_TCP_Server
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 151);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.csgoLaunchInfoLbl);
             this.Controls.Add(this.advancedBtn);
             this.Controls.Add(this.advancedPnl);
             this.Controls.Add(this.manualLbl);
@@ -210,7 +210,7 @@ namespace CSGO_Mobile_TCP_Server
         private System.Windows.Forms.LinkLabel manualLbl;
         private System.Windows.Forms.Panel advancedPnl;
         private System.Windows.Forms.Button advancedBtn;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label csgoLaunchInfoLbl;
 
     }
 }
