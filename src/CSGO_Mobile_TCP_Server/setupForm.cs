@@ -41,14 +41,12 @@ namespace CSGO_Mobile_TCP_Server
 
         private void AHKLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProcessStartInfo launchURL = new ProcessStartInfo("http://www.autohotkey.com/docs/commands/Send.htm");
-            Process.Start(launchURL);
+            Process.Start("http://www.autohotkey.com/docs/commands/Send.htm");
         }
 
         private void csgoBindLbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProcessStartInfo launchURL = new ProcessStartInfo("http://i.imgur.com/yacPMbr.jpg");
-            Process.Start(launchURL);
+            Process.Start("http://i.imgur.com/yacPMbr.jpg");
         }
 
         /// <summary>
@@ -97,8 +95,7 @@ namespace CSGO_Mobile_TCP_Server
             Globals.csgoSetup = true;
             Globals.Save();
 
-            manualSetupForm setupForm = new manualSetupForm();
-            setupForm.Show();
+            new manualSetupForm().Show();
         }
 
         /// <summary>
@@ -109,11 +106,11 @@ namespace CSGO_Mobile_TCP_Server
         {
             if (advancedPnl.Visible)
             {
-                this.Size = new System.Drawing.Size(this.Size.Width, 180);
+                this.Size = new Size(this.Size.Width, 180);
             }
             else
             {
-                this.Size = new System.Drawing.Size(this.Size.Width, 340);
+                this.Size = new Size(this.Size.Width, 340);
             }
             advancedPnl.Visible = !advancedPnl.Visible;
         }
